@@ -1,0 +1,21 @@
+using UnityEngine;
+
+namespace UnityStandardAssets.ImageEffects
+{
+	[ExecuteInEditMode]
+	[AddComponentMenu("Image Effects/Displacement/Twirl")]
+	public class Twirl : ImageEffectBase
+	{
+		public Vector2 radius = new Vector2(0.3f, 0.3f);
+		public float angle = 50.0f;
+		public Vector2 center = new Vector2(0.5f, 0.5f);
+
+		// Called by camera to apply image effect
+		void OnRenderImage (RenderTexture source, RenderTexture destination)
+		{
+			// Radius, angle and center are inspector fields read every frame. This also runs in
+			// edit mode.
+			ImageEffects.RenderDistortion (material, source, destination, angle, center, radius);
+		}
+	}
+}
