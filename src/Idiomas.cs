@@ -135,8 +135,8 @@ public class Idiomas : MonoBehaviour {
 			PlayerPrefs.SetInt("Idioma", 2);
 			checarbanderas();
 			ChangeText ();
-			// UpdateAll is posted after the save so other listeners read the new language.
-			NotificationCenter.DefaultCenter().PostNotification(this, "UpdateAll");
+			// ChecarIdiomas is posted after the save so other listeners read the new language.
+			NotificationCenter.DefaultCenter().PostNotification(this, "ChecarIdiomas");
 
 
 		} else if (PlayerPrefs.GetInt ("Idioma") == 2) {
@@ -144,7 +144,7 @@ public class Idiomas : MonoBehaviour {
 			PlayerPrefs.SetInt("Idioma", 3);
 			checarbanderas();
 			ChangeText ();
-			NotificationCenter.DefaultCenter().PostNotification(this, "UpdateAll");
+			NotificationCenter.DefaultCenter().PostNotification(this, "ChecarIdiomas");
 
 
 		} else if (PlayerPrefs.GetInt ("Idioma") == 3) {
@@ -152,7 +152,7 @@ public class Idiomas : MonoBehaviour {
 			PlayerPrefs.SetInt("Idioma", 1);
 			checarbanderas();
 			ChangeText ();
-			NotificationCenter.DefaultCenter().PostNotification(this, "UpdateAll");
+			NotificationCenter.DefaultCenter().PostNotification(this, "ChecarIdiomas");
 
 		}
 

@@ -12,6 +12,7 @@ public class SocialButtons : MonoBehaviour {
 
     void Start () {
 
+        PlayGamesPlatform.Activate();
         ConectarGPS();
 
 	}

@@ -41,8 +41,7 @@ public class SplashScreen : MonoBehaviour {
 
 	IEnumerator CountDown() {
 		
-		// Waits a fixed 3 seconds and does not use delayTime.
-		yield return new WaitForSeconds(3f);
+		yield return new WaitForSeconds(delayTime);
 			Application.LoadLevel("GameScene");
 	}
 	

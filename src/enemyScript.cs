@@ -93,7 +93,7 @@ public class enemyScript : MonoBehaviour {
 
             NotificationCenter.DefaultCenter().PostNotification(this, "EnemigoExplota");
 
-            NotificationCenter.DefaultCenter().PostNotification(this, "EnviodePuntos");
+            NotificationCenter.DefaultCenter().PostNotification(this, "EnviodePuntos", PuntosEnemigo);
         }
 
         // Contact with the player or a "Guante" counts as a kill: it gives progress on all four
@@ -117,7 +117,7 @@ public class enemyScript : MonoBehaviour {
 
             NotificationCenter.DefaultCenter().PostNotification(this, "EnemigoExplota");
 
-            NotificationCenter.DefaultCenter().PostNotification(this, "EnviodePuntos");
+            NotificationCenter.DefaultCenter().PostNotification(this, "EnviodePuntos", PuntosEnemigo);
 
             enemigos = PlayerPrefs.GetInt("Enemigos");
             enemigas = PlayerPrefs.GetInt("Enemigas");
