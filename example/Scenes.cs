@@ -115,7 +115,7 @@ public static class Scenes
 		ParticleSystem salsa = Prefab("TacoSalsa", "Untagged", typeof(ParticleSystem)).GetComponent<ParticleSystem>();
 		foreach (string tag in new[] { "Enemy", "Enemy2" })
 		{
-			GameObject enemy = Obj(tag, null, tag == "Enemy" ? 10f : 30f, 0.5f);
+			GameObject enemy = Obj(tag, null, tag == "Enemy" ? 8f : 30f, 0.5f);
 			enemy.tag = tag;
 			enemy.AddComponent<Animator>();
 			Collider(enemy, true);
