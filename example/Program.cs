@@ -148,6 +148,9 @@ public static class Program
 	{
 		string prefs = args.Length > 0 ? args[0] : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "runner-game", "playerprefs.json");
 		Host.Start(prefs);
+		// The splash plays out on its own before the person's first command.
+		while (Engine.CurrentScene == Scenes.First) Engine.Frame(Host.FrameTime);
+		Console.WriteLine("scene " + Engine.CurrentScene);
 		string line;
 		while ((line = Console.ReadLine()) != null && Host.Execute(line)) { }
 		PlayerPrefs.Save();

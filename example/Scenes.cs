@@ -123,7 +123,7 @@ public static class Scenes
 			script.collisionParticlePrefab = explosion;
 			script.collisionTacoPrefab = salsa;
 		}
-		GameObject arma = Obj("EnemyWeapon", GameObject.Find("Enemy"), -1f, 0f);
+		GameObject arma = Obj("EnemyWeapon", null, 12f, 0.5f);
 		Collider(arma, true, 0.5f, 0.5f);
 		arma.AddComponent<enemyWeaponScript>();
 		GameObject tope = Obj("Tope", null, 40f, 0f);
