@@ -25,20 +25,20 @@ namespace GoogleMobileAds
 	{
 		internal string unitId;
 		public Action OnAdClosed;
-		public bool Showing { get; private set; }
+		bool showing;
 
 		internal void Show()
 		{
-			if (unitId == null || Showing) return;
-			Showing = true;
+			if (unitId == null || showing) return;
+			showing = true;
 			Console.WriteLine("ad: interstitial " + unitId + " on screen");
 		}
 
 		/// <summary>The person closes the ad on screen. The unit stays prepared for the next show.</summary>
 		public void Close()
 		{
-			if (!Showing) return;
-			Showing = false;
+			if (!showing) return;
+			showing = false;
 			Console.WriteLine("ad: closed");
 			if (OnAdClosed != null) OnAdClosed();
 		}

@@ -31,7 +31,6 @@ namespace UnityEngine
 		public override int GetHashCode() { return base.GetHashCode(); }
 		public override string ToString() { return name; }
 
-		public static Object Instantiate(Object original) { return Engine.Copy(original, null); }
 		public static T Instantiate<T>(T original) where T : Object { return (T)Engine.Copy(original, null); }
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object { return (T)Engine.Copy(original, position); }
 		public static void Destroy(Object obj) { Engine.Destroy(obj, 0f); }
@@ -49,8 +48,6 @@ namespace UnityEngine
 		public string tag = "Untagged";
 		public int layer;
 		public Transform transform { get; private set; }
-
-		public GameObject() : this("New Game Object") { }
 
 		public GameObject(string name, params Type[] components)
 		{
@@ -115,8 +112,8 @@ namespace UnityEngine
 	{
 		public GameObject gameObject { get; internal set; }
 		public Transform transform { get { return gameObject.transform; } }
-		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
-		public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
+		public string tag { get { return gameObject.tag; } }
+		public override string name { get { return gameObject.name; } }
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 		public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
 		public T[] GetComponents<T>() { return gameObject.GetComponents<T>(); }
@@ -152,7 +149,6 @@ namespace UnityEngine
 		public Vector3 localPosition;
 
 		public Transform parent { get { return parentTransform; } set { SetParent(value); } }
-		public int childCount { get { return children.Count; } }
 		public Transform GetChild(int index) { return children[index]; }
 
 		public Vector3 position
