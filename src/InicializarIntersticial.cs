@@ -123,7 +123,7 @@ public class InicializarIntersticial : MonoBehaviour {
 			PlayerPrefs.SetFloat ("Tiempo", timer);
 
 			// Minutes and seconds, for example 125.4 gives 2:05.
-			TimerText.text = string.Format ("{0:0}:{1:00}", Mathf.Floor (timer / 60), (timer % 60));
+			TimerText.text = string.Format ("{0:0}:{1:00}", Mathf.Floor (timer / 60), Mathf.Floor (timer % 60));
 
 			if (timer <= 0) {
 				Visto = false;
@@ -152,7 +152,7 @@ public class InicializarIntersticial : MonoBehaviour {
 
 			PlayerPrefs.SetFloat ("Tiempo2", timer2);
 
-			TimerText2.text = string.Format ("{0:0}:{1:00}", Mathf.Floor (timer2 / 60), (timer2 % 60));
+			TimerText2.text = string.Format ("{0:0}:{1:00}", Mathf.Floor (timer2 / 60), Mathf.Floor (timer2 % 60));
 
 			if (timer2 <= 0) {
 				Visto2 = false;

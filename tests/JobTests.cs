@@ -349,7 +349,7 @@ public class JobTests : GameTest
 		Run("closead", "wait 1");
 		Assert.Equal(1, Int("VidasTotal"));
 		Assert.False(Obj("Ver1").activeSelf);
-		Assert.Equal("9:59", Get<Text>("TimerText").text);
+		Assert.Equal("9:58", Get<Text>("TimerText").text);
 		Run("click InicializarIntersticial.MostrarVideoMonedas", "closead");
 		Assert.Equal(100, Int("CoinTotal"));
 		PlayerPrefs.Save();

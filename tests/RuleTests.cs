@@ -118,14 +118,14 @@ public class RuleTests : GameTest
 		StartGame(() =>
 		{
 			PlayerPrefs.SetInt("GuardarTime", 1);
-			PlayerPrefs.SetFloat("Tiempo", 65.9f);
+			PlayerPrefs.SetFloat("Tiempo", 120.3f);
 			PlayerPrefs.SetInt("GuardarTime2", 1);
 			PlayerPrefs.SetFloat("Tiempo2", 600f);
 		});
-		Assert.Equal("1:05", Get<Text>("TimerText").text);
+		Assert.Equal("1:59", Get<Text>("TimerText").text);
 		Assert.False(Obj("Ver1").activeSelf);
 		Assert.Equal("", Get<Text>("TimerText2").text);
-		Run("wait 65.5");
+		Run("wait 120");
 		Assert.True(Obj("Ver1").activeSelf);
 		Assert.Equal(600f, PlayerPrefs.GetFloat("Tiempo"));
 	}
