@@ -12,6 +12,7 @@ using Xunit;
 /// </summary>
 public abstract class GameTest : IDisposable
 {
+	protected const string Start = "click GameController.TocaParaEmpezar";
 	readonly TextWriter console = Console.Out;
 	protected readonly StringWriter Output = new StringWriter();
 	protected readonly string Prefs = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");

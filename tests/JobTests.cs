@@ -9,8 +9,6 @@ using Xunit;
 /// <summary>One short test for each job of the game, driven as a person drives it.</summary>
 public class JobTests : GameTest
 {
-	const string Start = "click GameController.TocaParaEmpezar";
-
 	[Fact]
 	public void SplashPicksTheLanguageAndOpensTheGameAfterItsDelay()
 	{

@@ -8,8 +8,6 @@ using Xunit;
 /// <summary>The rules, branches and error paths the jobs rest on.</summary>
 public class RuleTests : GameTest
 {
-	const string Start = "click GameController.TocaParaEmpezar";
-
 	[Theory]
 	[InlineData("es_MX.UTF-8", 1, "TOCA PARA EMPEZAR")]
 	[InlineData("de_DE.UTF-8", 2, "TAP TO START")]
