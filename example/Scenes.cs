@@ -174,9 +174,9 @@ public static class Scenes
 		MisionSystem sistema = misiones.AddComponent<MisionSystem>();
 		sistema.Monedas = Obj("Monedas", misiones);
 		sistema.Corazones = Obj("Corazones", misiones);
-		sistema.misionPrefab = Prefab("FilaMision", "Untagged", typeof(Image));
-		Add<Text>("Nombre", sistema.misionPrefab);
-		Engine.Prefab(sistema.misionPrefab);
+		GameObject fila = new GameObject("FilaMision", typeof(Image));
+		Add<Text>("Nombre", fila);
+		sistema.misionPrefab = Engine.Prefab(fila);
 
 		Add<PanelTienda>("PanelTienda", canvas).TiendaPanel = tienda.GetComponent<Animator>();
 		Add<PanelMisiones>("PanelMisiones", canvas);

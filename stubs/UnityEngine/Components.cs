@@ -151,7 +151,7 @@ namespace UnityEngine
 			float dt = Time.fixedDeltaTime;
 			foreach (Rigidbody2D b in bodies)
 			{
-				b.velocity.y += gravity.y * b.gravityScale * dt;
+				b.velocity.y += Physics2D.gravity.y * b.gravityScale * dt;
 				b.transform.position = b.transform.position + (Vector3)(b.velocity * dt);
 				Collider2D own = b.GetComponent<Collider2D>();
 				if (own == null || own.isTrigger || b.velocity.y > 0f) continue;
@@ -163,7 +163,5 @@ namespace UnityEngine
 					}
 			}
 		}
-
-		private static Vector2 gravity { get { return Physics2D.gravity; } }
 	}
 }
