@@ -878,8 +878,6 @@ public class CompraObjets : MonoBehaviour {
 	{
 		NotificationCenter.DefaultCenter().PostNotification(this, "ButtonPress2");
 
-		NotificationCenter.DefaultCenter().PostNotification(this, "ActualizarVidasMonedas");
-
 		if(ObjID == 1)
 		{
 			PanelCompra.SetActive(false);
@@ -1066,6 +1064,9 @@ public class CompraObjets : MonoBehaviour {
 			ObjetsLocked();
 
 		}
+
+		// Posted once the price is taken, so the coin labels show the new balance.
+		NotificationCenter.DefaultCenter().PostNotification(this, "ActualizarVidasMonedas");
 	}
 
 	/// <summary>

@@ -959,7 +959,6 @@ public class CompraTrajes : MonoBehaviour {
 	public void AceptarCompra ()
 	{
 		NotificationCenter.DefaultCenter().PostNotification(this, "ButtonPress2");
-		NotificationCenter.DefaultCenter().PostNotification(this, "ActualizarVidasMonedas");
 
 		//Traje pirata
 		if (TrjID == 1)
@@ -1070,6 +1069,8 @@ public class CompraTrajes : MonoBehaviour {
 		    PlayerPrefs.SetInt("Traje12Comprado",1);
 		    TrajesLocked();
 		}
+		// Posted once the price is taken, so the coin labels show the new balance.
+		NotificationCenter.DefaultCenter().PostNotification(this, "ActualizarVidasMonedas");
 	}
 
 	/// <summary>

@@ -125,10 +125,12 @@ public class Crate : MonoBehaviour
 
 
 
-			// Lifting the crate by 30 hides it without disabling it. This keeps Update running,
-			// which drives the splash timer and the respawn.
+			// Lifting the crate and its bob band by 30 hides it without disabling it. This keeps
+			// Update running, which drives the splash timer and the respawn.
 			inPlay = false;
 			transform.position = new Vector2 (transform.position.x, transform.position.y + 30);
+			maxY += 30;
+			minY += 30;
 		}
 	}
 

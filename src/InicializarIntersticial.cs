@@ -102,6 +102,7 @@ public class InicializarIntersticial : MonoBehaviour {
 				PlayerPrefs.SetInt ("CoinTotal", Coins);
 				isMonedas = false;
 			}
+			NotificationCenter.DefaultCenter().PostNotification(this, "ActualizarVidasMonedas");
 
 		};
 	

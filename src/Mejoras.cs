@@ -463,7 +463,6 @@ public class Mejoras : MonoBehaviour {
 		// The general upgrade mission is credited on every confirmation, before the branch for the
 		// specific power-up is chosen.
 		NotificationCenter.DefaultCenter().PostNotification(this, "ButtonPress2");
-		NotificationCenter.DefaultCenter().PostNotification(this, "ActualizarVidasMonedas");
 		MisionSystem.Instance.EarnMision(misionName = "Me gustan las Mejoras");
 		if(PerID ==1){
 			Mejora1++;
@@ -509,6 +508,8 @@ public class Mejoras : MonoBehaviour {
 			NotificationCenter.DefaultCenter().PostNotification(this, "ChecarTimes");
 			MisionSystem.Instance.EarnMision(misionName = "Loco por el Taco");
 		}
+		// Posted once the price is taken, so the coin labels show the new balance.
+		NotificationCenter.DefaultCenter().PostNotification(this, "ActualizarVidasMonedas");
 	}
 	
 	/// <summary>

@@ -39,10 +39,10 @@ public class SocialButtons : MonoBehaviour {
 		NotificationCenter.DefaultCenter().PostNotification(this, "ButtonPress");
 
 		// When not signed in, tapping only tries to sign in; the user has to tap again to open the
-		// UI.
+		// UI. The cast requires Play Games to be the active social platform.
 		if (Social.localUser.authenticated)
         {
-            Social.Active.ShowAchievementsUI();
+            ((GooglePlayGames.PlayGamesPlatform)Social.Active).ShowLeaderboardUI("LEADERBOARD_ID");
         }
 
         else
@@ -59,10 +59,9 @@ public class SocialButtons : MonoBehaviour {
 
 		NotificationCenter.DefaultCenter().PostNotification(this, "ButtonPress");
 		
-		// The cast requires Play Games to be the active social platform.
 		if (Social.localUser.authenticated)
         {
-            ((GooglePlayGames.PlayGamesPlatform)Social.Active).ShowLeaderboardUI("LEADERBOARD_ID");
+            Social.Active.ShowAchievementsUI();
         }
 
         else

@@ -66,6 +66,8 @@ public class enemyScript : MonoBehaviour {
 
             tempCollisionParticle.Play();
 
+            Destroy(tempCollisionParticle.gameObject, 2);
+
             NotificationCenter.DefaultCenter().PostNotification(this, "EnemigoExplota");
 
 

@@ -107,19 +107,40 @@ public class playerHandler : MonoBehaviour {
     }
 
 	void Poder1 () {
+		QuitarPoder();
 		poder = 2;
 	}
 
 	void Poder2 () {
+		QuitarPoder();
 		poder = 3;
 	}
 
     void Poder3 () {
+        QuitarPoder();
         poder = 4;
     }
 
     void Poder4 () {
+        QuitarPoder();
         poder = 6;
+    }
+
+    /// <summary>
+    /// A new power-up ends the one before it as its expiry would: its objects and animations go,
+    /// the magnet lets go, and every duration is reloaded.
+    /// </summary>
+    void QuitarPoder () {
+        JetPack.SetActive(false);
+        Fuego.SetActive(false);
+        Guante1.SetActive(false);
+        Guante2.SetActive(false);
+        animator.SetBool("isHit", false);
+        animator.SetBool("isTaco", false);
+        PoderAnimator.enabled = false;
+        ChecarTimes();
+        if (poder == 4)
+            NotificationCenter.DefaultCenter().PostNotification(this, "ImanFalse");
     }
 
     public void TacoFunction () {
@@ -161,6 +182,8 @@ public class playerHandler : MonoBehaviour {
 
             case 1:
 
+                // A flame lit by a tap on the jetpack's last frame goes out here.
+                Fuego.SetActive(false);
                 if(Input.GetMouseButtonDown(0) && haComenzado)
                 {
 
@@ -361,6 +384,7 @@ public class playerHandler : MonoBehaviour {
                 // No input is handled here, so taps are ignored while dead. All timers are reset,
                 // so a revived player does not keep partial time.
                 JetPack.SetActive(false);
+                Fuego.SetActive(false);
                 imagenPoder.sprite = IconPower;
                 PoderAnimator.enabled = false;
                 animator.SetBool("isHit", false);

@@ -80,6 +80,7 @@ public class JobTests : GameTest
 		Run("wait 9.5");
 		Transform crate = Obj("Crate0").transform;
 		Assert.Equal(6f, crate.position.x);
+		Assert.True(crate.position.y > 20f);
 		Run("wait 10");
 		Assert.Equal(0f, crate.position.x);
 		Assert.InRange(crate.position.y, 4.1f, 5.3f);
@@ -196,8 +197,9 @@ public class JobTests : GameTest
 	public void ObjectShopBuysOrTellsTheShortfallEquipsAndRemoves()
 	{
 		StartGame(() => PlayerPrefs.SetInt("CoinTotal", 1000));
-		Run("click CompraObjets.ComprarObjeto 4", "click CompraObjets.AceptarCompra");
+		Run("click PauseScript.Pause", "click CompraObjets.ComprarObjeto 4", "click CompraObjets.AceptarCompra");
 		Assert.Equal(100, Int("CoinTotal"));
+		Assert.Equal("100", Get<Text>("Sombreros/CoinsTotal").text);
 		Run("click CompraObjets.UsarSombrero1 4");
 		Assert.True(Obj("ZBObjet4").activeSelf);
 		Assert.True(Obj("Objetos/ButtonQuitar4").activeSelf);
@@ -213,8 +215,9 @@ public class JobTests : GameTest
 	public void SuitShopBuysOrTellsTheShortfallEquipsAndRemoves()
 	{
 		StartGame(() => PlayerPrefs.SetInt("CoinTotal", 2600));
-		Run("click CompraTrajes.ComprarTraje 9", "click CompraTrajes.AceptarCompra");
+		Run("click PauseScript.Pause", "click CompraTrajes.ComprarTraje 9", "click CompraTrajes.AceptarCompra");
 		Assert.Equal(100, Int("CoinTotal"));
+		Assert.Equal("100", Get<Text>("Sombreros/CoinsTotal").text);
 		Assert.Equal(1, Int("Traje9Comprado"));
 		Run("click CompraTrajes.UsarTraje1 9");
 		Assert.True(Obj("ZBTraje9").activeSelf);

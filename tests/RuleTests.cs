@@ -77,6 +77,20 @@ public class RuleTests : GameTest
 	}
 
 	[Fact]
+	public void ANewPowerEndsTheOneBefore()
+	{
+		StartGame();
+		Run(Start, "touch Crate1 Player", "touch Crate0 Player");
+		Assert.False(Obj("Guante1").activeSelf);
+		Assert.False(Get<Animator>("Player").GetBool("isHit"));
+		Run("touch Crate2 Player", "wait 0.2");
+		Assert.False(Obj("JetPack").activeSelf);
+		Assert.True(Obj("Coin4").transform.position.x < 4f);
+		Run("touch Crate3 Player", "wait 0.1");
+		Assert.Equal(4f, Obj("Coin4").transform.position.x);
+	}
+
+	[Fact]
 	public void TheMagnetPullsOnlyCoinsWithinNineUnitsAndLetsThemGoWhenItEnds()
 	{
 		StartGame();
