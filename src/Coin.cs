@@ -108,7 +108,7 @@ public class Coin : MonoBehaviour
                 gameObject.GetComponent<SpriteRenderer>().enabled = false;
                 CoinBool = true;
 
-                tempCollisionParticle = Instantiate(collisionParticlePrefab, transform.position, Quaternion.identity) as ParticleSystem;
+                tempCollisionParticle = Instantiate(collisionParticlePrefab, transform.position, Quaternion.identity);
                 tempCollisionParticle.Play();
 
                 // The particle object is removed after 2 seconds so repeated pickups do not leave

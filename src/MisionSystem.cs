@@ -36,7 +36,7 @@ public class MisionSystem : MonoBehaviour {
 	}
 
 	Mision CrearMision (string parent, string name, int points, int maxProgression) {
-		GameObject fila = Instantiate(misionPrefab) as GameObject;
+		GameObject fila = Instantiate(misionPrefab);
 		fila.transform.SetParent((parent == "Monedas" ? Monedas : Corazones).transform);
 		fila.transform.GetChild(0).GetComponent<Text>().text = name;
 		Mision mision = new Mision(parent, name, name, 0, points, 0, fila, maxProgression);

@@ -62,7 +62,7 @@ public class enemyScript : MonoBehaviour {
             // works.
             Destroy(this.gameObject);
 
-            tempCollisionParticle = Instantiate(collisionParticlePrefab, transform.position, Quaternion.identity) as ParticleSystem;
+            tempCollisionParticle = Instantiate(collisionParticlePrefab, transform.position, Quaternion.identity);
 
             tempCollisionParticle.Play();
 
@@ -86,7 +86,7 @@ public class enemyScript : MonoBehaviour {
         {
             Destroy(this.gameObject);
 
-            tempTacoParticle = Instantiate(collisionTacoPrefab, transform.position, Quaternion.identity) as ParticleSystem;
+            tempTacoParticle = Instantiate(collisionTacoPrefab, transform.position, Quaternion.identity);
             
         
             tempTacoParticle.Play();
@@ -111,7 +111,7 @@ public class enemyScript : MonoBehaviour {
 
 
             Destroy(this.gameObject);
-            tempCollisionParticle = Instantiate(collisionParticlePrefab, transform.position, Quaternion.identity) as ParticleSystem;
+            tempCollisionParticle = Instantiate(collisionParticlePrefab, transform.position, Quaternion.identity);
         
             tempCollisionParticle.Play();
 

@@ -426,7 +426,7 @@ public class playerHandler : MonoBehaviour {
                     Vector3 direccionNormalizada = direccion.normalized;
 
                     //Instanciar el proyectil
-                    GameObject proyectil = Instantiate(Taco) as GameObject;
+                    GameObject proyectil = Instantiate(Taco);
 
                     //Ponerlo donde disparo
                     proyectil.transform.position = posInicial;
