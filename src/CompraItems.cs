@@ -63,7 +63,6 @@ public class CompraItems : MonoBehaviour {
 	/// Found by name in Awake, not assigned in the Inspector.
 	/// </summary>
 	private GameObject PanelCompra;
-	private string misionName;
 	void Awake() {
 		// The observer is registered first, so "ActualizarVidasMonedas" posts reach this object
 		// from the start, including the one AceptarCompra sends.
@@ -1298,12 +1297,11 @@ public class CompraItems : MonoBehaviour {
 		// bought and refreshes the rows. The prices here must match the thresholds in ComprarP1.
 		NotificationCenter.DefaultCenter().PostNotification(this, "ButtonPress2");
 		// Mission reports come before the PerID branch, so every press of "Si" reports all four
-		// names, even when PerID matches no hat. Each call passes its name through misionName,
-		// which ends up holding the last one.
-		MisionSystem.Instance.EarnMision (misionName = "Me gustan los Sombreros");
-		MisionSystem.Instance.EarnMision (misionName = "Aficionado a los Sombreros");
-		MisionSystem.Instance.EarnMision (misionName = "Loco por los Sombreros");
-		MisionSystem.Instance.EarnMision (misionName = "Rey de los Sombreros");
+		// names, even when PerID matches no hat.
+		MisionSystem.Instance.EarnMision ("Me gustan los Sombreros");
+		MisionSystem.Instance.EarnMision ("Aficionado a los Sombreros");
+		MisionSystem.Instance.EarnMision ("Loco por los Sombreros");
+		MisionSystem.Instance.EarnMision ("Rey de los Sombreros");
 		// This is posted before the coins are taken, so any listener that reads "CoinTotal" now
 		// sees the old balance. The coin label is brought up to date by the ItemsLocked call
 		// inside the matching branch below.

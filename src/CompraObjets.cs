@@ -114,8 +114,6 @@ public class CompraObjets : MonoBehaviour {
 	/// </summary>
 	GameObject PanelCompra;
 
-	string misionName;
-	
 	/// <summary>
 	/// GameObject.Find only returns active objects, so "PanelCompra3" must be active in the scene
 	/// when this runs; it is hidden right after being found.

@@ -82,7 +82,6 @@ public class CompraTrajes : MonoBehaviour {
 	/// AceptarCompra charges for whatever slot it holds.
 	/// </summary>
 	public int TrjID;
-	private string misionName;
 	public Text TextPanelCompra;
 	public GameObject Si;
 	public GameObject No;

@@ -98,8 +98,6 @@ public class Mejoras : MonoBehaviour {
 	string insuficienteText2 = "You don't have enough money to buy this improvement";
 	string insuficienteText3 = "Vous n'avez pas assez d'argent pour acheter cet amélioration";
 
-	string misionName;
-	 
 
 	void Awake() {  
 		// Changing the language reposts "ChecarIdiomas", which rebuilds every label in the newly
@@ -463,7 +461,7 @@ public class Mejoras : MonoBehaviour {
 		// The general upgrade mission is credited on every confirmation, before the branch for the
 		// specific power-up is chosen.
 		NotificationCenter.DefaultCenter().PostNotification(this, "ButtonPress2");
-		MisionSystem.Instance.EarnMision(misionName = "Me gustan las Mejoras");
+		MisionSystem.Instance.EarnMision("Me gustan las Mejoras");
 		if(PerID ==1){
 			Mejora1++;
 			PlayerPrefs.SetInt ("Mejora1",Mejora1);
@@ -476,7 +474,7 @@ public class Mejoras : MonoBehaviour {
 			CheckUnlock();
 			NotificationCenter.DefaultCenter().PostNotification(this, "ChecarTimes");
 			// Each power-up also credits its own mission.
-			MisionSystem.Instance.EarnMision(misionName = "Loco por el JetPack");
+			MisionSystem.Instance.EarnMision("Loco por el JetPack");
 		}
 		else if(PerID==2){
 			Mejora2++;
@@ -486,7 +484,7 @@ public class Mejoras : MonoBehaviour {
 			PlayerPrefs.SetInt ("CoinTotal",CoinsTot);
 			CheckUnlock();
 			NotificationCenter.DefaultCenter().PostNotification(this, "ChecarTimes");
-			MisionSystem.Instance.EarnMision(misionName = "Loco por el Box");
+			MisionSystem.Instance.EarnMision("Loco por el Box");
 		}
 		else if(PerID==3){
 			Mejora3++;
@@ -496,7 +494,7 @@ public class Mejoras : MonoBehaviour {
 			PlayerPrefs.SetInt ("CoinTotal",CoinsTot);
 			CheckUnlock();
 			NotificationCenter.DefaultCenter().PostNotification(this, "ChecarTimes");
-			MisionSystem.Instance.EarnMision(misionName = "Loco por el Iman");
+			MisionSystem.Instance.EarnMision("Loco por el Iman");
 		}
 		else if(PerID==4){
 			Mejora4++;
@@ -506,7 +504,7 @@ public class Mejoras : MonoBehaviour {
 			PlayerPrefs.SetInt ("CoinTotal",CoinsTot);
 			CheckUnlock();
 			NotificationCenter.DefaultCenter().PostNotification(this, "ChecarTimes");
-			MisionSystem.Instance.EarnMision(misionName = "Loco por el Taco");
+			MisionSystem.Instance.EarnMision("Loco por el Taco");
 		}
 		// Posted once the price is taken, so the coin labels show the new balance.
 		NotificationCenter.DefaultCenter().PostNotification(this, "ActualizarVidasMonedas");

@@ -16,8 +16,6 @@ public class enemyScript : MonoBehaviour {
 	
 	private Animator animator;
 
-    private string misionName;
-
      int enemigos;
      int enemigas;
 
@@ -104,10 +102,10 @@ public class enemyScript : MonoBehaviour {
         {
 
             
-            MisionSystem.Instance.EarnMision(misionName = "Aplastalos Todos");
-            MisionSystem.Instance.EarnMision(misionName = "Destruyelos Todos");
-            MisionSystem.Instance.EarnMision(misionName = "Desintegralos Todos");
-            MisionSystem.Instance.EarnMision(misionName = "Pulverizalos Todos");
+            MisionSystem.Instance.EarnMision("Aplastalos Todos");
+            MisionSystem.Instance.EarnMision("Destruyelos Todos");
+            MisionSystem.Instance.EarnMision("Desintegralos Todos");
+            MisionSystem.Instance.EarnMision("Pulverizalos Todos");
 
 
             Destroy(this.gameObject);
