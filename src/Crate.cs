@@ -1,5 +1,4 @@
 using UnityEngine;
-using System.Collections.Generic;
 
 /// <summary>
 /// Floating pickup that bobs in a vertical band, grants a power on player contact, then is parked
@@ -20,7 +19,6 @@ public class Crate : MonoBehaviour
 	public GameObject Text4;
 	private float TimerPower = 1.2f;
 	private bool isPower;
-	private static Dictionary<string, int> cs;
 
 	void  Start ()
 	{
@@ -146,8 +144,8 @@ public class Crate : MonoBehaviour
 	{
 		inPlay = true;
 		releaseCrate = false;
-		GameObject cameraPos = GameObject.Find ("Main Camera").GetComponent<levelCreator> ().tilePos;
-		transform.position = new Vector2 (cameraPos.transform.position.x, cameraPos.transform.position.y + 5.5f);
+		GameObject tilePos = GameObject.Find ("Main Camera").GetComponent<levelCreator> ().tilePos;
+		transform.position = new Vector2 (tilePos.transform.position.x, tilePos.transform.position.y + 5.5f);
 		// After a respawn the band sits 0.2 above the placed height, so the crate bobs between y +
 		// 0.2 and y - 0.8.
 		maxY = transform.position.y + .2f;
