@@ -10,11 +10,11 @@ public class MisionButton : MonoBehaviour {
 	public GameObject misionList;
 	public Sprite neutral, highlight;
 
-	private Image sprite;
+	private Image image;
 
 	void Awake () 
 	{
-		sprite = GetComponent<Image> ();
+		image = GetComponent<Image> ();
 	}
 	
 	// Update is called once per frame
@@ -23,14 +23,14 @@ public class MisionButton : MonoBehaviour {
 	}
 
 	public void Click() {
-		if (sprite.sprite == neutral) 
+		if (image.sprite == neutral) 
 		{
-			sprite.sprite = highlight;
+			image.sprite = highlight;
 			misionList.SetActive(true);
 		}
 		else
 		{
-			sprite.sprite = neutral;
+			image.sprite = neutral;
 			misionList.SetActive(false);
 		}
 

@@ -17,9 +17,9 @@ public class TiendaSystem : MonoBehaviour
 		// Throws at start if no object named "Mejoras1" exists or it lacks a MisionButton.
 		activeButton = GameObject.Find("Mejoras1").GetComponent<MisionButton>();
 		
-		foreach(GameObject misionTroop in GameObject.FindGameObjectsWithTag("PoderesList"))
+		foreach(GameObject categoryList in GameObject.FindGameObjectsWithTag("PoderesList"))
 		{
-			misionTroop.SetActive(false);
+			categoryList.SetActive(false);
 		}
 		
 		activeButton.Click();
