@@ -20,17 +20,17 @@ public class PFItemIdioma : MonoBehaviour {
 		// Idioma 1, 2 and 3 pick Titulos entries 0, 1 and 2, so Titulos needs at least three
 		// entries; any other value leaves the labels as they are.
 		if (PlayerPrefs.GetInt ("Idioma") == 1) {
-			Titulo.text = Titulos [0].ToString ();
+			Titulo.text = Titulos [0];
 			ButtonComprar.text = "Comprar";
 			ButtonUsar.text = "Usar";
 			ButtonQuitar.text = "Quitar";
 		} else if (PlayerPrefs.GetInt ("Idioma") == 2) {
-			Titulo.text = Titulos [1].ToString ();
+			Titulo.text = Titulos [1];
 			ButtonComprar.text = "Buy";
 			ButtonUsar.text = "Use";
 			ButtonQuitar.text = "Remove";
 		} else if(PlayerPrefs.GetInt ("Idioma") == 3) {
-			Titulo.text = Titulos [2].ToString ();
+			Titulo.text = Titulos [2];
 			ButtonComprar.text = "Acheter";
 			ButtonUsar.text = "Utiliser";
 			ButtonQuitar.text = "Quitter";
